@@ -178,7 +178,7 @@ public class AdsInAppManager : MonoBehaviour
     /// </summary>
     void userCompletedRewardedVideo()
     {
-
+        Initiate.Fade(rewardedScene, Color.black, 3f);
     }
     public bool isRewardedVideoAvailable()
     {

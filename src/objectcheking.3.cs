@@ -330,7 +330,7 @@ public partial class objectcheking : MonoBehaviour {
 					go.GetComponent<SpriteRenderer> ().color = c2;
 
 					GameObject.Find ("GameObject").GetComponent<manager> ().temps_values [4] = go;
-					GameObject.Find ("GameObject").GetComponent<manager> ().market2_slider [4].transform.GetChild (3).gameObject.SetActive (false);
+					GameObject.Find ("GameObject").GetComponent<manager> ().market2_slider [4].transform.GetChild (4).gameObject.SetActive (false);
 					check = true;
 					counting = 4;
 					GameObject.Find ("GameObject").GetComponent<manager> ().a += 1;
@@ -1127,7 +1127,7 @@ public partial class objectcheking : MonoBehaviour {
 					go.GetComponent<SpriteRenderer> ().color = c2;
 
 					GameObject.Find ("GameObject").GetComponent<manager> ().temps_values [4] = go;
-					GameObject.Find ("GameObject").GetComponent<manager> ().market2_slider [4].transform.GetChild (3).gameObject.SetActive (false);
+					GameObject.Find ("GameObject").GetComponent<manager> ().market2_slider [4].transform.GetChild (4).gameObject.SetActive (false);
 					check = true;
 					counting = 4;
 					GameObject.Find ("GameObject").GetComponent<manager> ().a += 1;
