@@ -70,7 +70,7 @@ namespace AdColony
             noFill = false;
             callbacks.Clear();
             OnConfigurationCompleted = null;
-            OnRequestInterstitial = OnOpened = OnClosed = OnExpiring = null;
+            OnRequestInterstitial = OnOpened = OnClosed = null;
             OnRequestInterstitialFailedWithZone = null;
             OnRewardGranted = null;
         }

@@ -86,8 +86,9 @@ namespace UnityEngine
         public void SendMessage(string methodName, object value = null)
         {
             object[] args = value == null ? new object[0] : new[] { value };
-            if (!components.OfType<MonoBehaviour>().ToList().Select(b => Host.Send(b, methodName, args)).ToList().Contains(true))
-                Debug.LogError("SendMessage " + methodName + " has no receiver!");
+            bool received = false;
+            foreach (MonoBehaviour b in components.OfType<MonoBehaviour>().ToList()) received |= Host.Send(b, methodName, args);
+            if (!received) Debug.LogError("SendMessage " + methodName + " has no receiver!");
         }
 
         public static GameObject Find(string name) { return Host.objects.FirstOrDefault(g => g.activeInHierarchy && g.name == name); }
@@ -97,7 +98,7 @@ namespace UnityEngine
     {
         public GameObject gameObject { get; internal set; }
         public Transform transform { get { return gameObject.transform; } }
-        public string tag { get { return gameObject.tag; } set { gameObject.tag = value; } }
+        public string tag { get { return gameObject.tag; } }
         public override string name { get { return gameObject.name; } set { gameObject.name = value; } }
         public T GetComponent<T>() { return gameObject.GetComponent<T>(); }
     }
