@@ -120,6 +120,13 @@ namespace UnityEngine
             }
         }
 
+        static void Disable(MonoBehaviour b)
+        {
+            if (!b.onEnabled) return;
+            b.onEnabled = false;
+            Send(b, "OnDisable");
+        }
+
         /// <summary>Sends OnEnable or OnDisable where an object's or a behaviour's state changed.</summary>
         internal static void Refresh(GameObject g)
         {
@@ -127,11 +134,7 @@ namespace UnityEngine
             foreach (MonoBehaviour b in g.components.OfType<MonoBehaviour>().ToList())
             {
                 if (g.activeInHierarchy) Wake(b);
-                if (!IsRunning(b) && b.onEnabled)
-                {
-                    b.onEnabled = false;
-                    Send(b, "OnDisable");
-                }
+                if (!IsRunning(b)) Disable(b);
             }
             for (int i = 0; i < g.transform.childCount; i++) Refresh(g.transform.GetChild(i).gameObject);
         }
@@ -150,11 +153,7 @@ namespace UnityEngine
             }
             if (obj is MonoBehaviour b)
             {
-                if (b.onEnabled)
-                {
-                    b.onEnabled = false;
-                    Send(b, "OnDisable");
-                }
+                Disable(b);
                 if (b.awoken) Send(b, "OnDestroy");
             }
             obj.destroyed = true;
