@@ -325,11 +325,13 @@ public class AdsInAppManager : MonoBehaviour
             {
                 Ad = null;
                 isAdcolonyInterstitialAvailable = false;
+                cacheAdColonyInterstitialAd();
             }
             else if (ad_.ZoneId == adcolonyRewardedVideoId)
             {
                 rAd = null;
                 isAdcolonyRewardedVideoAvailable = false;
+                cacheAdColonyRewardedVideoAd();
             }
 
         };
@@ -426,6 +428,8 @@ public class AdsInAppManager : MonoBehaviour
         // Create an empty ad request.
         AdRequest request = new AdRequest.Builder().Build();
         admobRewardedVideo.LoadAd(request, admobRewardedVideoId);
+        // Every fetch subscribes again, so the handler first leaves: one reward for each view.
+        admobRewardedVideo.OnAdRewarded -= HandleRewardBasedVideoRewarded;
         admobRewardedVideo.OnAdRewarded += HandleRewardBasedVideoRewarded;
     }
 

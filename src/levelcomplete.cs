@@ -26,8 +26,7 @@ public class levelcomplete : MonoBehaviour
         PlayerPrefs.Save();
         Debug.Log(PlayerPrefs.GetFloat("playtime"));
 
-            // Under 40 seconds gives three stars, between 41 and 70 gives two, over 71 gives one;
-            // times in the gaps 40 to 41 and 70 to 71 change no stars.
+            // Under 40 seconds gives three stars, from 40 to under 70 gives two, 70 and over gives one.
             if(PlayerPrefs.GetFloat("playtime") < 40){
                 foreach(var item in stars)
                 {
@@ -37,7 +36,7 @@ public class levelcomplete : MonoBehaviour
                 stars[1].SetActive(true);
                 stars[2].SetActive(true);
             }
-            else if(PlayerPrefs.GetFloat("playtime")>41 && PlayerPrefs.GetFloat("playtime")<70)
+            else if(PlayerPrefs.GetFloat("playtime")>=40 && PlayerPrefs.GetFloat("playtime")<70)
             {
                 foreach (var item in stars)
                 {
@@ -46,7 +45,7 @@ public class levelcomplete : MonoBehaviour
                 stars[0].SetActive(true);
                 stars[1].SetActive(true);
             }
-            else if(PlayerPrefs.GetFloat("playtime")>71)
+            else if(PlayerPrefs.GetFloat("playtime")>=70)
             {
                 foreach (var item in stars)
                 {

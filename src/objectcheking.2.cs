@@ -78,12 +78,11 @@ public partial class objectcheking : MonoBehaviour
                        check = true;
 
                        counting = 0;
-                // manager.a rises on every matching tap, including a repeat tap on an item that is
-                // already visible. The target is therefore reached by counting taps, not distinct
-                // items.
+                // manager.a rises once for each item found: Update passes no more taps to an item
+                // once its check is set, so the target counts distinct items.
                 GameObject.Find("GameObject").GetComponent<manager>().a += 1;
          // The test is for equality, so gotonextscene starts only on the tap that brings a to
-         // exactly the target. Later taps push a past it and do not start it again. For level 1
+         // exactly the target. For level 1
          // the target is 2, one for "a" and one for "p".
          if(GameObject.Find("GameObject").GetComponent<manager>().a == 2)
           {

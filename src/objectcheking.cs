@@ -56,7 +56,10 @@ public partial class objectcheking : MonoBehaviour {
                 GameObject.Find("GameObject").GetComponent<manager>().temps_values[counting].gameObject.transform.position = Vector2.MoveTowards(GameObject.Find("GameObject").GetComponent<manager>().temps_values[counting].gameObject.transform.position, GameObject.Find("GameObject").GetComponent<manager>().position[5].gameObject.transform.position, 0.5f);
             }
         }
-        // Market handling runs every frame whether or not check is set. GetInt returns 0 when the
+        // A found item has check set: it only glides, and a repeat tap on it counts no more.
+        if (check == true)
+            return;
+        // Market handling runs every frame until the item is found. GetInt returns 0 when the
         // key is missing, so no handler runs until a market from 1 to 4 is saved.
         if (PlayerPrefs.GetInt("marketselected")==1)
         uiTouch(gameObject);

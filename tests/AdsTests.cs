@@ -58,6 +58,16 @@ public class AdsTests : Play
     }
 
     [Fact]
+    public void A_second_AdMob_rewarded_video_rewards_once()
+    {
+        Advertisement.noFill = true;
+        Chartboost.noFill = true;
+        Run("wait 1", "click AdsInAppManager showRewardedVideo levelfailed");
+        Ads.showRewardedVideo("levelfailed");
+        Assert.Single(Object.FindObjectsOfType<Fader>());
+    }
+
+    [Fact]
     public void No_rewarded_video_anywhere_shows_nothing()
     {
         NoFill(4);

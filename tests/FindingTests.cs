@@ -41,12 +41,13 @@ public class FindingTests : Play
     }
 
     [Fact]
-    public void A_repeat_tap_still_counts_toward_the_levels_total()
+    public void A_repeat_tap_on_a_found_item_counts_no_more()
     {
         ToLevel(1, 3);
-        Run("tap e", "tap e");
-        Assert.Equal(2, Get<manager>("GameObject").a);
-        Assert.Contains("scene: calculate", Run("tap h"));
+        Run("tap e");
+        Assert.DoesNotContain("sound:", Run("tap e"));
+        Assert.Equal(1, Get<manager>("GameObject").a);
+        Assert.DoesNotContain("scene: calculate", Run("tap h", "wait 2"));
     }
 
     [Theory]
@@ -65,12 +66,15 @@ public class FindingTests : Play
         Assert.Contains("scene: calculate", printed);
     }
 
-    [Fact]
-    public void Each_found_item_hides_its_own_list_entry()
+    [Theory]
+    [InlineData(5)]
+    [InlineData(15)]
+    public void Each_found_item_hides_its_own_list_entry(int level)
     {
-        // Market 2, level 5: "r" is the fifth entry, after "p".
-        ToLevel(2, 5);
-        Run("tap r");
+        // Market 2, level 5 and its replay 15: "r" is the fifth entry, after "p".
+        Run("gui Start", "wait 2", "click selection marketselected 2", "click selection btn 1");
+        PlayerPrefs.SetInt("selected", level);
+        Run("wait 5", "tap r");
         Assert.Null(GameObject.Find("find_r"));
         Assert.NotNull(GameObject.Find("find_p"));
     }

@@ -36,9 +36,8 @@ public class ResultTests : Play
     [InlineData(39.9f, true, true, true)]
     [InlineData(41.1f, true, true, false)]
     [InlineData(71.1f, false, true, false)]
-    // The gaps change no stars: the screen's own stay.
-    [InlineData(40.5f, true, true, true)]
-    [InlineData(70.5f, true, true, true)]
+    [InlineData(40.5f, true, true, false)]
+    [InlineData(70.5f, false, true, false)]
     public void Stars_follow_the_playtime_bands(float playtime, bool first, bool second, bool third)
     {
         ToCheckout(1);
