@@ -24,7 +24,7 @@ public partial class objectcheking : MonoBehaviour
         // Every object passed in, the ad target included, needs a SpriteRenderer. Without one,
         // GetComponent returns null and reading bounds throws. This test runs on every call,
         // whether or not a press happened.
-        bool hittest = go.GetComponent<SpriteRenderer>().bounds.Contains(p) ? true : false;
+        bool hittest = go.GetComponent<SpriteRenderer>().bounds.Contains(p);
 
 
 
