@@ -46,19 +46,19 @@ public class selection : MonoBehaviour {
 	}
 
 
-	public void btn(int a)
+	public void btn(int level)
 	{
-		// a is 1-based: button 1 checks lockedimg[0]. An a of 0, or one above lockedimg.Length,
-		// throws.
-		if (lockedimg[a-1].activeInHierarchy == true)
+		// level is 1-based: button 1 checks lockedimg[0]. A level of 0, or one above
+		// lockedimg.Length, throws.
+		if (lockedimg[level-1].activeInHierarchy == true)
 		{
 			Debug.Log("levellock");
 		}
 
-		if (lockedimg[a-1].activeInHierarchy == false)
+		if (lockedimg[level-1].activeInHierarchy == false)
 		{
             GameObject.Find("SoundManager").GetComponent<SoundManager>().ButtonSoundClip();
-			PlayerPrefs.SetInt("selected", a);
+			PlayerPrefs.SetInt("selected", level);
 			PlayerPrefs.Save();
 			StartCoroutine(waitnewscene());
 		}
