@@ -3,70 +3,70 @@ using UnityEngine.UI;
 
 public partial class objectcheking : MonoBehaviour {
 	/// <summary>
-	/// Handles one tap on one piece. It is called with a single piece and checks only that piece,
-	/// so every tappable piece needs its own call. The current word comes from the saved "selected"
-	/// key. The letter's tag picks the slot index, and the same index is used for temps_values, the
-	/// hint child and counting.
+	/// Handles one tap on one item. It is called with a single item and checks only that item,
+	/// so every tappable item needs its own call. The current level comes from the saved "selected"
+	/// key. The item's tag picks the slot index, and the same index is used for temps_values, the
+	/// list entry and counting.
 	/// </summary>
 	public void market2_uicheck (GameObject go) {
 		// ScreenToWorldPoint returns a Vector3, and storing it in a Vector2 drops z. When it is
-		// passed to Contains below, the point is widened back with z = 0, so a piece's bounds must
+		// passed to Contains below, the point is widened back with z = 0, so an item's bounds must
 		// include z = 0 or taps on it never register.
 		Vector2 touchPos = Camera.main.ScreenToWorldPoint (Input.mousePosition);
 		// This is computed before the press check, so it runs on every call, even on frames with
 		// no press. Bounds is an axis-aligned box, so a tap on a transparent corner of a sprite
-		// still counts as touching it. The piece must have a SpriteRenderer, and that includes the
-		// ad piece.
+		// still counts as touching it. The item must have a SpriteRenderer, and that includes the
+		// ad item.
 		bool istouching = go.GetComponent<SpriteRenderer> ().bounds.Contains (touchPos);
 		// GetMouseButtonDown is true only on the frame the button goes down, so holding the press
-		// over a piece does not repeat the action.
+		// over an item does not repeat the action.
 		if (Input.GetMouseButtonDown (0)) {
 			//ads
 			if (istouching && go.tag == "ads") {
 				// This expects an AdsInAppManager in the scene. The ad check does not return, so
-				// the letter checks still run afterwards. They match nothing here because no
-				// letter branch uses the "ads" tag.
+				// the item checks still run afterwards. They match nothing here because no
+				// item branch uses the "ads" tag.
 				FindObjectOfType<AdsInAppManager> ().ShowIntersitialAds ();
 			}
-			// "selected" picks the word. Values 1 to 10 are the ten words, and 11 to 15 replay the
-			// words of 1 to 5. GetInt returns 0 for a missing key, and then no branch matches and
-			// a tap only counts for the ad piece. The chain is else-if, so at most one word's
+			// "selected" picks the level. Values 1 to 10 are the ten levels, and 11 to 15 replay the
+			// levels of 1 to 5. GetInt returns 0 for a missing key, and then no branch matches and
+			// a tap only counts for the ad item. The chain is else-if, so at most one level's
 			// branch runs per tap.
 			if (istouching && PlayerPrefs.GetInt ("selected") == 1) {
-				// Word 1 uses market2_slider[0] and two letters: "b" goes in slot 0 and "s" in
+				// Level 1 uses market2_slider[0] and two items: "b" goes in slot 0 and "s" in
 				// slot 1. Tag comparison is an exact, case-sensitive string match.
 				if (go.tag == "b") {
 					// This needs an object named exactly "SoundManager" carrying a SoundManager
 					// component, looked up by name on every tap.
 					GameObject.Find ("SoundManager").GetComponent<SoundManager> ().product_touchSoundClip ();
 					Color c2 = go.GetComponent<SpriteRenderer> ().color;
-					// The alpha is raised on the tapped piece itself, so the piece shows in place
+					// The alpha is raised on the tapped item itself, so the item shows in place
 					// where it was tapped.
 					c2.a = 255.0f;
 					go.GetComponent<SpriteRenderer> ().color = c2;
 					// This needs an object named exactly "GameObject" carrying manager.
 					// temps_values must be long enough for the highest slot used, which is index 5
-					// in the six-letter words.
+					// in the six-item levels.
 					GameObject.Find ("GameObject").GetComponent<manager> ().temps_values [0] = go;
-					// This hides the hint for slot 0. The slider's children must be ordered to
+					// This hides the list entry for slot 0. The slider's children must be ordered to
 					// match the slot indices.
 					GameObject.Find ("GameObject").GetComponent<manager> ().market2_slider [0].transform.GetChild (0).gameObject.SetActive (false);
 					// counting always equals the slot index just filled, and check is set
 					// alongside it on every placement.
 					counting = 0;
 					check = true;
-					// a counts the letters placed so far in the current word. The thresholds below
-					// assume it starts at 0 when a word begins. For example, word 1 needs two
+					// a counts the items placed so far in the current level. The thresholds below
+					// assume it starts at 0 when a level begins. For example, level 1 needs two
 					// taps: a goes 0, then 1, then 2.
 					GameObject.Find ("GameObject").GetComponent<manager> ().a += 1;
-					// The threshold is the word length, here 2. Because the test is equality, the
+					// The threshold is the item count, here 2. Because the test is equality, the
 					// coroutine starts only on the tap that makes the count reach it.
 					if (GameObject.Find ("GameObject").GetComponent<manager> ().a == 2) {
 						StartCoroutine (gotonextscene ());
 					}
 				}
-				// This is the second letter of word 1 and fills slot 1. It is the same sequence as
-				// the first letter, with index 1 in place of 0.
+				// This is the second item of level 1 and fills slot 1. It is the same sequence as
+				// the first item, with index 1 in place of 0.
 				if (go.tag == "s") {
 					GameObject.Find ("SoundManager").GetComponent<SoundManager> ().product_touchSoundClip ();
 
@@ -85,7 +85,7 @@ public partial class objectcheking : MonoBehaviour {
 					}
 				}
 			} else if (istouching && PlayerPrefs.GetInt ("selected") == 2) {
-				// Word 2 uses market2_slider[1] and two letters, "u" in slot 0 and "a" in slot 1,
+				// Level 2 uses market2_slider[1] and two items, "u" in slot 0 and "a" in slot 1,
 				// with a threshold of 2.
 				if (go.tag == "u") {
 					GameObject.Find ("SoundManager").GetComponent<SoundManager> ().product_touchSoundClip ();
@@ -103,9 +103,9 @@ public partial class objectcheking : MonoBehaviour {
 						StartCoroutine (gotonextscene ());
 					}
 				}
-				// "a" is also a letter in words 4, 6, 10, 12 and 14. The branch keyed on
-				// "selected" keeps these apart, so a piece tagged "a" only acts within the current
-				// word.
+				// "a" is also an item in levels 4, 6, 10, 12 and 14. The branch keyed on
+				// "selected" keeps these apart, so an item tagged "a" only acts within the current
+				// level.
 				if (go.tag == "a") {
 					GameObject.Find ("SoundManager").GetComponent<SoundManager> ().product_touchSoundClip ();
 
@@ -124,7 +124,7 @@ public partial class objectcheking : MonoBehaviour {
 				}
 
 			} else if (istouching && PlayerPrefs.GetInt ("selected") == 3) {
-				// Word 3 uses market2_slider[2] and three letters, "f", "b" and "n", in slots 0 to
+				// Level 3 uses market2_slider[2] and three items, "f", "b" and "n", in slots 0 to
 				// 2. The count must reach 3 before it moves on.
 				if (go.tag == "f") {
 					GameObject.Find ("SoundManager").GetComponent<SoundManager> ().product_touchSoundClip ();
@@ -144,7 +144,7 @@ public partial class objectcheking : MonoBehaviour {
 
 
 				}
-				// "b" is also word 1's tag, but here it fills slot 1 of word 3 because only this
+				// "b" is also level 1's tag, but here it fills slot 1 of level 3 because only this
 				// branch runs while "selected" is 3.
 				if (go.tag == "b") {
 					GameObject.Find ("SoundManager").GetComponent<SoundManager> ().product_touchSoundClip ();
@@ -162,7 +162,7 @@ public partial class objectcheking : MonoBehaviour {
 						StartCoroutine (gotonextscene ());
 					}
 				}
-				// This is the last slot of word 3, index 2, which is one less than the threshold
+				// This is the last slot of level 3, index 2, which is one less than the threshold
 				// of 3.
 				if (go.tag == "n") {
 					GameObject.Find ("SoundManager").GetComponent<SoundManager> ().product_touchSoundClip ();
@@ -181,7 +181,7 @@ public partial class objectcheking : MonoBehaviour {
 					}
 				}
 			} else if (istouching && PlayerPrefs.GetInt ("selected") == 4) {
-				// Word 4 uses market2_slider[3] and four letters, "a", "g", "r" and "o", in slots
+				// Level 4 uses market2_slider[3] and four items, "a", "g", "r" and "o", in slots
 				// 0 to 3, with a threshold of 4.
 				if (go.tag == "a") {
 					GameObject.Find ("SoundManager").GetComponent<SoundManager> ().product_touchSoundClip ();
@@ -234,7 +234,7 @@ public partial class objectcheking : MonoBehaviour {
 						StartCoroutine (gotonextscene ());
 					}
 				}
-				// Slot 3 is the highest index for word 4, so temps_values needs at least four
+				// Slot 3 is the highest index for level 4, so temps_values needs at least four
 				// entries here.
 				if (go.tag == "o") {
 					GameObject.Find ("SoundManager").GetComponent<SoundManager> ().product_touchSoundClip ();
@@ -253,7 +253,7 @@ public partial class objectcheking : MonoBehaviour {
 					}
 				}
 			} else if (istouching && PlayerPrefs.GetInt ("selected") == 5) {
-				// Word 5 uses market2_slider[4] and five tags, "m", "d", "l", "p" and "r", in
+				// Level 5 uses market2_slider[4] and five tags, "m", "d", "l", "p" and "r", in
 				// temps_values slots 0 to 4. The count must reach 5.
 				if (go.tag == "m") {
 					GameObject.Find ("SoundManager").GetComponent<SoundManager> ().product_touchSoundClip ();
@@ -339,8 +339,8 @@ public partial class objectcheking : MonoBehaviour {
 					}
 				}
 			} else if (istouching && PlayerPrefs.GetInt ("selected") == 6) {
-				// Word 6 uses market2_slider[5] and five letters, "n", "m", "g", "a" and "r", in
-				// slots 0 to 4. Its threshold of 5 is the same as words 5 and 7.
+				// Level 6 uses market2_slider[5] and five items, "n", "m", "g", "a" and "r", in
+				// slots 0 to 4. Its threshold of 5 is the same as levels 5 and 7.
 				if (go.tag == "n") {
 					GameObject.Find ("SoundManager").GetComponent<SoundManager> ().product_touchSoundClip ();
 
@@ -424,7 +424,7 @@ public partial class objectcheking : MonoBehaviour {
 					}
 				}
 			} else if (istouching && PlayerPrefs.GetInt ("selected") == 7) {
-				// Word 7 uses market2_slider[6] and five letters, "b", "d", "f", "o" and "u", in
+				// Level 7 uses market2_slider[6] and five items, "b", "d", "f", "o" and "u", in
 				// slots 0 to 4, with a threshold of 5.
 				if (go.tag == "b") {
 					GameObject.Find ("SoundManager").GetComponent<SoundManager> ().product_touchSoundClip ();
@@ -509,7 +509,7 @@ public partial class objectcheking : MonoBehaviour {
 					}
 				}
 			} else if (istouching && PlayerPrefs.GetInt ("selected") == 8) {
-				// Word 8 uses market2_slider[7] and six letters, "g", "c", "l", "e", "r" and "t",
+				// Level 8 uses market2_slider[7] and six items, "g", "c", "l", "e", "r" and "t",
 				// in slots 0 to 5. The count must reach 6.
 				if (go.tag == "g") {
 					GameObject.Find ("SoundManager").GetComponent<SoundManager> ().product_touchSoundClip ();
@@ -593,7 +593,7 @@ public partial class objectcheking : MonoBehaviour {
 						StartCoroutine (gotonextscene ());
 					}
 				}
-				// Slot 5 is the highest index used anywhere. temps_values and each six-letter
+				// Slot 5 is the highest index used anywhere. temps_values and each six-item
 				// slider need at least six entries for it.
 				if (go.tag == "t") {
 					GameObject.Find ("SoundManager").GetComponent<SoundManager> ().product_touchSoundClip ();
@@ -612,7 +612,7 @@ public partial class objectcheking : MonoBehaviour {
 					}
 				}
 			} else if (istouching && PlayerPrefs.GetInt ("selected") == 9) {
-				// Word 9 uses market2_slider[8] and six letters, "m", "n", "j", "h", "f" and "c",
+				// Level 9 uses market2_slider[8] and six items, "m", "n", "j", "h", "f" and "c",
 				// in slots 0 to 5, with a threshold of 6.
 				if (go.tag == "m") {
 					GameObject.Find ("SoundManager").GetComponent<SoundManager> ().product_touchSoundClip ();
@@ -713,7 +713,7 @@ public partial class objectcheking : MonoBehaviour {
 					}
 				}
 			} else if (istouching && PlayerPrefs.GetInt ("selected") == 10) {
-				// Word 10 uses market2_slider[9] and six letters, "a", "e", "g", "h", "l" and "u",
+				// Level 10 uses market2_slider[9] and six items, "a", "e", "g", "h", "l" and "u",
 				// in slots 0 to 5, with a threshold of 6.
 				if (go.tag == "a") {
 					GameObject.Find ("SoundManager").GetComponent<SoundManager> ().product_touchSoundClip ();
@@ -815,9 +815,9 @@ public partial class objectcheking : MonoBehaviour {
 				}
 			} else if (istouching && PlayerPrefs.GetInt ("selected") == 11) {
 				Debug.Log ("onanan");
-				// "selected" 11 replays word 1 on the same slider, market2_slider[0], with the
+				// "selected" 11 replays level 1 on the same slider, market2_slider[0], with the
 				// same tags and threshold. It differs only in writing "selected" back to 1 when
-				// the word is done.
+				// the level is done.
 				if (go.tag == "b") {
 					GameObject.Find ("SoundManager").GetComponent<SoundManager> ().product_touchSoundClip ();
 
@@ -836,7 +836,7 @@ public partial class objectcheking : MonoBehaviour {
 						// away already sees the new value.
 						PlayerPrefs.SetInt ("selected", 1);
 						// Save writes the prefs to storage now rather than waiting for a normal
-						// quit, so the new word number persists even if the app is closed during
+						// quit, so the new level number persists even if the app is closed during
 						// the scene change.
 						PlayerPrefs.Save ();
 						StartCoroutine (gotonextscene ());
@@ -855,8 +855,8 @@ public partial class objectcheking : MonoBehaviour {
 					check = true;
 					GameObject.Find ("GameObject").GetComponent<manager> ().a += 1;
 
-					// The second replayed letter ends the word the same way as the first, so
-					// whichever letter of word 1 is tapped last sets "selected" to 1.
+					// The second replayed item ends the level the same way as the first, so
+					// whichever item of level 1 is tapped last sets "selected" to 1.
 					if (GameObject.Find ("GameObject").GetComponent<manager> ().a == 2) {
 						PlayerPrefs.SetInt ("selected", 1);
 						PlayerPrefs.Save ();
@@ -864,7 +864,7 @@ public partial class objectcheking : MonoBehaviour {
 					}
 				}
 			} else if (istouching && PlayerPrefs.GetInt ("selected") == 12) {
-				// "selected" 12 replays word 2 on market2_slider[1] with "u" and "a", and writes 2
+				// "selected" 12 replays level 2 on market2_slider[1] with "u" and "a", and writes 2
 				// when the count reaches 2. The rule across replays is: selected n from 11 to 15
 				// uses market2_slider[n - 11] and saves n - 10.
 				if (go.tag == "u") {
@@ -964,7 +964,7 @@ public partial class objectcheking : MonoBehaviour {
 					}
 				}
 			} else if (istouching && PlayerPrefs.GetInt ("selected") == 14) {
-				// "selected" 14 replays word 4 on market2_slider[3] with "a", "g", "r" and "o",
+				// "selected" 14 replays level 4 on market2_slider[3] with "a", "g", "r" and "o",
 				// and saves 4 when the count reaches 4.
 				if (go.tag == "a") {
 					GameObject.Find ("SoundManager").GetComponent<SoundManager> ().product_touchSoundClip ();
@@ -1042,7 +1042,7 @@ public partial class objectcheking : MonoBehaviour {
 					}
 				}
 			} else if (istouching && PlayerPrefs.GetInt ("selected") == 15) {
-				// "selected" 15 replays word 5 on market2_slider[4] with "m", "d", "l", "p" and
+				// "selected" 15 replays level 5 on market2_slider[4] with "m", "d", "l", "p" and
 				// "r", and saves 5 when the count reaches 5. Beyond 15 no branch matches.
 				if (go.tag == "m") {
 					GameObject.Find ("SoundManager").GetComponent<SoundManager> ().product_touchSoundClip ();
