@@ -4,8 +4,8 @@ public partial class objectcheking : MonoBehaviour {
 
     public bool check;
     /// <summary>
-    /// Never assigned in this file, so temps_values[0] is the object moved unless another part of
-    /// the class changes it.
+    /// This item's temps_values slot, set by the market's tap handler when it is found; Update then
+    /// glides temps_values[counting] to the picked position.
     /// </summary>
     int counting;
     // Use this for initialization
